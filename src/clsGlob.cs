@@ -1,7 +1,7 @@
 namespace BrinoTix {
     class clsGlob
     {
-        public enum Clubs { Fuechse, Kumpels, GALMELIO};
+        public enum Clubs { Fuechse, Kumpels, ISKV};
         private static string _ClubName;
         private static Microsoft.Win32.RegistryKey _reg;
         /// <summary>

@@ -26,9 +26,6 @@ namespace BrinoTix
             this.Close();
         }
 
-        /// <summary>
-        /// This button starts hidden in the designer.
-        /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
             Clubeinstellen();
@@ -69,7 +66,7 @@ namespace BrinoTix
                         {
                             clsGlob.CLUB = clsGlob.Clubs.ISKV;
                             clsGlob.ClubName = "ISKV";
-                            clsGlob.regKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\VB and VBA Program Settings\\SetzDieFuechse\\Skatfuechse\\", true);
+                            clsGlob.regKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\VB and VBA Program Settings\\SetzDieFuechse\\ISKV\\", true);
                             clsGlob.ClubTitel = "Einstellungen für den ISKV";
                             return;
                     }
