@@ -44,6 +44,8 @@ namespace BrinoTix
        /// </summary>
        private void Clubeinstellen()
         {
+                        // Closes the key of an earlier call before a new one is opened.
+                        if (clsGlob.regKey != null) clsGlob.regKey.Close();
                         if (this.radioFuechse.Checked)
                         {
                             clsGlob.CLUB = clsGlob.Clubs.Fuechse;
