@@ -5,10 +5,9 @@ namespace BrinoTix {
         private static string _ClubName;
         private static Microsoft.Win32.RegistryKey _reg;
         /// <summary>
-        /// Zero is the first enum member, Fuechse, so that club is active until something assigns
-        /// CLUB.
+        /// Fuechse is the active club until something assigns CLUB.
         /// </summary>
-        public static Clubs CLUB = 0;
+        public static Clubs CLUB = Clubs.Fuechse;
         private static string _titel;
 
         public static string ClubName {
