@@ -30,7 +30,7 @@ namespace BrinoTix
         {
             Clubeinstellen();
                     frmEinstellungen f = new frmEinstellungen();
-                    // The dialog stays open when applying the settings returns false.
+                    // The club chooser stays open when applying the settings returns false.
                     if (f.EinstellungenUebernehmen())
                     {
                         this.Close();
